@@ -4,6 +4,9 @@ using System.Windows.Forms;
 
 internal partial class Module1
 {
+	// set while the haptic thread may step the device
+	internal static volatile int haptics_enabled;
+
 	// runs the haptic update step while haptics stay enabled
 	internal static unsafe uint haptic_loop(void* param)
 	{
@@ -15,12 +18,21 @@ internal partial class Module1
 		return 0u;
 	}
 
-	internal static int WinMain(IntPtr hInstance, IntPtr hPrevInstance, IntPtr lpCmdLine, int nCmdShow)
+	// Windows Forms requires a single-threaded apartment on the UI thread before
+	// Application.Run.
+	[STAThread]
+	static int Main()
 	{
-		// Windows Forms requires a single-threaded apartment on the UI thread before
-		// Application.Run.
-		Thread.CurrentThread.ApartmentState = ApartmentState.STA;
+		return WinMain(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero, 0);
+	}
+
+	// runs the haptic thread while the main window is open
+	internal static unsafe int WinMain(IntPtr hInstance, IntPtr hPrevInstance, IntPtr lpCmdLine, int nCmdShow)
+	{
+		haptics_enabled = 1;
+		new Thread(() => haptic_loop(null)).Start();
 		Application.Run(new tri_tri_collisions.Form1());
+		haptics_enabled = 0;
 		return 0;
 	}
 }
