@@ -5,6 +5,7 @@ using System.Windows.Forms;
 // one test a job; prints "N passed, N failed"
 static class Tests
 {
+	// runs both jobs' tests
 	[STAThread]
 	static unsafe void Main()
 	{
