@@ -1,5 +1,3 @@
-#pragma warning disable 109
-
 namespace tri_tri_collisions
 {
 	using System.Windows.Forms;
